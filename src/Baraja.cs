@@ -27,6 +27,7 @@ namespace EF2_BlackJack
                 foreach (string valor in valores)
                 {
                     Carta c = new Carta(palo, valor);
+                    cartas.Add(c);
                 }
 
             }
@@ -40,12 +41,16 @@ namespace EF2_BlackJack
             // empty.
             while (aux < cartas.Count)
             {
+                int otra = r.Next(aux, cartas.Count);
+                (cartas[aux], cartas[otra]) = (cartas[otra], cartas[aux]);
                 aux++;
             }
         }
-        public void RepartirCarta()
+        public Carta RepartirCarta()
         {
-
+            Carta c = cartas[0];
+            cartas.RemoveAt(0);
+            return c;
         }
     }
 }

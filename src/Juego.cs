@@ -1,3 +1,5 @@
+using System;
+
 namespace EF2_BlackJack
 {
      class Juego
@@ -8,7 +10,16 @@ namespace EF2_BlackJack
         /// </summary>
         public void Iniciar()
         {
-
+            Baraja baraja = new Baraja();
+            Jugador jugador = new Jugador();
+            jugador.Turno(baraja);
+            int puntos = jugador.SumarMano();
+            if (puntos > 21)
+                Console.WriteLine("Te has pasado. Has perdido.");
+            else if (puntos == 21)
+                Console.WriteLine("¡21! Has ganado.");
+            else
+                Console.WriteLine("Te plantas con " + puntos + " puntos.");
         }
     }
 }
