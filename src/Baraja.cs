@@ -26,8 +26,7 @@ namespace EF2_BlackJack
             {
                 foreach (string valor in valores)
                 {
-                    Carta c = new Carta(palo, valor);
-                    cartas.Add(c);
+                    cartas.Add(new Carta(palo, valor));
                 }
 
             }
